@@ -1,0 +1,1 @@
+<%@ Application Inherits="BoundPanelbar.MvcApplication" Language="C#" %>
