@@ -21,6 +21,8 @@ check() # name, path, status, then strings the body holds ("!string": does not h
 check "Products lists a category's products" "/Home/Products?categoryId=2" 200 \
     '<ul id="ProductCategory-2">' '<li>Desk 1</li>' '<li>Desk 2</li>' '<li>Desk 3</li>' '!Chair'
 check "an unknown category gives an empty list" "/Home/Products?categoryId=9" 200 '<ul id="ProductCategory-9">' '!<li>'
+check "Index lists each category with its own Url" "/" 200 '<a href="/Home/Products?categoryId=1">Chairs</a>' \
+    '<a href="/Home/Products?categoryId=2">Desks</a>' '<a href="/Home/Products?categoryId=3">Lights</a>'
 check "Products without categoryId fails" "/Home/Products" 500
 
 echo "$pass passed, $fail failed"
